@@ -14,6 +14,7 @@ namespace Evritra.Modern.Plugins.NerveCenterSPlugin
     {
         private static GameDetectHelper g_GameDetectHelper = null;
         private static IntPtr m_modulefile = new IntPtr(0);
+        partial void Init();
 
         public virtual CapabilityResponse GetCapability()
         {
