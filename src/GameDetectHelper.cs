@@ -13,7 +13,7 @@ namespace Evritra.Modern.Plugins.NerveCenterSPlugin
     public partial class GameDetectHelper : IGameDetect, IDisposable
     {
         private static GameDetectHelper g_GameDetectHelper = null;
-        private static IntPtr m_modulefile = new IntPtr(0);
+        private static IntPtr m_modulefile = IntPtr.Zero;
         partial void Init();
 
         public virtual CapabilityResponse GetCapability()
